@@ -1,0 +1,26 @@
+namespace JalnoTro.BulkUserManagement.DocumentNowV2 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="https://www.jalnotro.net/Services/DocumentNOW/ViewHistory", ConfigurationName="DocumentNowV2.IViewHistoryService")]
+    public interface IViewHistoryService {
+        
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ParameterListQueryBase))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Link))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Notification))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ParameterInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ParameterItemBase))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.OperationContractAttribute(Action="https://www.jalnotro.net/Services/DocumentNOW/ViewHistory/IViewHistory" +
+            "Service/ViewHistory", ReplyAction="https://www.jalnotro.net/Services/DocumentNOW/ViewHistory/IViewHistory" +
+            "Service/ViewHistoryResponse")]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="DocumentHistoryViewResults")]
+        DocumentHistoryViewResult[] ViewHistory(DocumentHistoryView[] DocumentHistoryViews);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="https://www.jalnotro.net/Services/DocumentNOW/ViewHistory/IViewHistory" +
+            "Service/ViewHistory", ReplyAction="https://www.jalnotro.net/Services/DocumentNOW/ViewHistory/IViewHistory" +
+            "Service/ViewHistoryResponse")]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="DocumentHistoryViewResults")]
+        System.Threading.Tasks.Task<DocumentHistoryViewResult[]> ViewHistoryAsync(DocumentHistoryView[] DocumentHistoryViews);
+    }
+}
