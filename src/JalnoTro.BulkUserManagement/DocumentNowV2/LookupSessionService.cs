@@ -12,4 +12,16 @@ namespace JalnoTro.BulkUserManagement.DocumentNowV2 {
         
         Fatal,
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www.jalnotro.net/Services/DocumentNOW/LookupSession")]
+    public partial class SessionLookup {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www.jalnotro.net/Services/DocumentNOW/LookupSession")]
+    public partial class SessionLookupResult {
+    }
 }

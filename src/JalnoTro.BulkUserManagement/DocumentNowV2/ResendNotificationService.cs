@@ -35,4 +35,16 @@ namespace JalnoTro.BulkUserManagement.DocumentNowV2 {
         
         Fatal,
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www.jalnotro.net/Services/DocumentNOW/ResendNotification")]
+    public partial class ResendNotificationRequest {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www.jalnotro.net/Services/DocumentNOW/ResendNotification")]
+    public partial class ResendNotificationResult {
+    }
 }

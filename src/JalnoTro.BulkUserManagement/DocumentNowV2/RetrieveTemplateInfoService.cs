@@ -43,4 +43,16 @@ namespace JalnoTro.BulkUserManagement.DocumentNowV2 {
         
         MultipleChoiceCheckbox,
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www.jalnotro.net/Services/DocumentNOW/RetrieveTemplateInfo")]
+    public partial class TemplateInfoQuery {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www.jalnotro.net/Services/DocumentNOW/RetrieveTemplateInfo")]
+    public partial class TemplateInfoQueryResult {
+    }
 }

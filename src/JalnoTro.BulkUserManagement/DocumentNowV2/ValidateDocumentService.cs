@@ -51,4 +51,16 @@ namespace JalnoTro.BulkUserManagement.DocumentNowV2 {
         
         NAS,
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www.jalnotro.net/Services/DocumentNOW/ValidateDocument")]
+    public partial class ValidateDocumentQuery {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www.jalnotro.net/Services/DocumentNOW/ValidateDocument")]
+    public partial class ValidateDocumentQueryResult {
+    }
 }

@@ -23,4 +23,16 @@ namespace JalnoTro.BulkUserManagement.DocumentNowV2 {
         [return: System.ServiceModel.MessageParameterAttribute(Name="DocumentHistoryViewResults")]
         System.Threading.Tasks.Task<DocumentHistoryViewResult[]> ViewHistoryAsync(DocumentHistoryView[] DocumentHistoryViews);
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www.jalnotro.net/Services/DocumentNOW/ViewHistory")]
+    public partial class DocumentHistoryView {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www.jalnotro.net/Services/DocumentNOW/ViewHistory")]
+    public partial class DocumentHistoryViewResult {
+    }
 }

@@ -105,6 +105,10 @@ namespace JalnoTro.BulkUserManagement.IO
                                     if (Guid.TryParse(columnValues[i], out guidValue))
                                         prop.SetValue(itemToAdd, guidValue);
                                     break;
+                                case "List`1":
+                                    // Multi-options were written as semi-colon delimited lists; split them back apart.
+                                    prop.SetValue(itemToAdd, columnValues[i].Split(new[] { "; " }, StringSplitOptions.RemoveEmptyEntries).ToList());
+                                    break;
                                 default:
                                     // Anything else is assigned as raw text.
                                     prop.SetValue(itemToAdd, columnValues[i]);
