@@ -13,6 +13,7 @@ if [ -n "$missing" ]; then
 fi
 
 dotnet build tests/JalnoTro.BulkUserManagement.Tests
+dotnet build examples/BulkUserManagement.Example
 
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
