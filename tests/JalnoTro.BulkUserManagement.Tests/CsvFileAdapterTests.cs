@@ -25,6 +25,12 @@ namespace JalnoTro.BulkUserManagement.Tests
             public string Tag;
         }
 
+        public struct Point
+        {
+            public int X { get; set; }
+            public int Y { get; set; }
+        }
+
         private readonly string path = Path.GetTempFileName();
 
         public void Dispose()
@@ -56,6 +62,17 @@ namespace JalnoTro.BulkUserManagement.Tests
                 Assert.Equal(people[i].Id, read[i].Id);
                 Assert.Equal(people[i].Groups, read[i].Groups);
             }
+        }
+
+        [Fact]
+        public void WriteThenReadGivesAStructsValuesBack()
+        {
+            var points = new List<Point> { new Point { X = 3, Y = 4 }, new Point { X = -5, Y = 6 } };
+            var adapter = new CsvFileAdapter<Point>();
+
+            adapter.Write(this.path, points);
+
+            Assert.Equal(points, adapter.Read(this.path));
         }
 
         [Fact]

@@ -65,7 +65,7 @@ namespace JalnoTro.BulkUserManagement.IO
                     {
                         List<string> columnValues = this.ReadCsvRow(line);
                         // Value types start from their default; reference types get a new instance.
-                        T itemToAdd = default(T) != null ? default(T) : new T();
+                        object itemToAdd = default(T) != null ? default(T) : new T();
 
                         // Populate each recognized property from its column, converting the text to the property's type where possible.
                         for (int i = 0; i < headerIDs.Count; i++)
@@ -116,7 +116,7 @@ namespace JalnoTro.BulkUserManagement.IO
                             }
                         }
 
-                        items.Add(itemToAdd);
+                        items.Add((T)itemToAdd);
 
                         // Advance the line reader to the next line.
                         line = sr.ReadLine();
