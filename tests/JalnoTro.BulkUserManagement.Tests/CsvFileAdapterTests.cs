@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading.Tasks;
 using JalnoTro.BulkUserManagement.IO;
 using Xunit;
 
@@ -73,6 +74,27 @@ namespace JalnoTro.BulkUserManagement.Tests
             adapter.Write(this.path, points);
 
             Assert.Equal(points, adapter.Read(this.path));
+        }
+
+        [Fact]
+        public void ReadsAFileThatAnotherProgramHasOpen()
+        {
+            new CsvFileAdapter<Point>().Write(this.path, new List<Point> { new Point { X = 1, Y = 2 } });
+
+            using (File.OpenRead(this.path))
+                Assert.Equal(new[] { new Point { X = 1, Y = 2 } }, new CsvFileAdapter<Point>().Read(this.path));
+        }
+
+        [Fact]
+        public void ReadsALongValueWithAnUnclosedQuoteAtOnce()
+        {
+            string name = new string('a', 40);
+            File.WriteAllText(this.path, "Name\n\"" + name + "\n");
+
+            Task<List<Tagged>> read = Task.Run(() => new CsvFileAdapter<Tagged>().Read(this.path));
+
+            Assert.True(read.Wait(TimeSpan.FromSeconds(10)), "Read did not finish within 10 seconds.");
+            Assert.Equal(name, read.Result[0].Name);
         }
 
         [Fact]

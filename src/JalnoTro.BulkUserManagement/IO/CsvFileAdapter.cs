@@ -19,7 +19,7 @@ namespace JalnoTro.BulkUserManagement.IO
         /// <summary>
         /// A compiled regular expression, specifically to parse CSV files.
         /// </summary>
-        private static Regex _REGEX = new Regex("(\"([^\"]*|\"{2})*\"(,|$))|\"[^\"]*\"(,|$)|[^,]+(,|$)|(,)", RegexOptions.Compiled);
+        private static Regex _REGEX = new Regex("(\"([^\"]|\"{2})*\"(,|$))|\"[^\"]*\"(,|$)|[^,]+(,|$)|(,)", RegexOptions.Compiled);
 
         /// <summary>
         /// Delimiters to be used in the parsed input data.
@@ -43,7 +43,7 @@ namespace JalnoTro.BulkUserManagement.IO
         public virtual List<T> Read(string filePath)
         {
             // Open a stream to the file.
-            using (FileStream reader = new FileStream(filePath, FileMode.Open))
+            using (FileStream reader = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 // Create a list to return any recognized items read in from the file.
                 List<T> items = new List<T>();
@@ -54,7 +54,7 @@ namespace JalnoTro.BulkUserManagement.IO
                 {
                     // The first line is assumed to have the column names; validate that our file has all expected columns.
                     string headerRow = sr.ReadLine();
-                    List<string> headerIDs = this.ReadCsvRow(headerRow);
+                    List<string> headerIDs = this.ReadCsvRow(headerRow ?? "");
                     List<string> expectedColumns = this.GetColumns(typeof(T), true);
                     if (this.ValidateColumns(expectedColumns, headerIDs) == false)
                         throw new Exception("The specified .csv file does not contain all of the expected columns.");
@@ -189,9 +189,9 @@ namespace JalnoTro.BulkUserManagement.IO
                         if (valueList != null)
                             value = String.Join("; ", valueList.ToArray());
 
-                        // Quote any value containing a comma.
+                        // Quote any value containing a comma, doubling the quotes within it.
                         if (value.Contains(","))
-                            value = "\"" + value + "\"";
+                            value = "\"" + value.Replace("\"", "\"\"") + "\"";
                         
                         // If carriage returns or newlines are found, remove them so that the data will be readable again after re-importing.
                         if (value.Contains("\r")) // \r
@@ -255,10 +255,11 @@ namespace JalnoTro.BulkUserManagement.IO
             MatchCollection matches = _REGEX.Matches(line);
             List<string> columns = new List<string>();
 
-            // Parse the CSV into columns.
+            // Parse the CSV into columns; a quoted value's doubled quotes are read back as single ones.
             foreach (Match match in matches)
             {
-                columns.Add(match.Groups[0].Value.TrimEnd(_DELIMITER).Trim(_QUOTES));
+                string value = match.Groups[0].Value.TrimEnd(_DELIMITER).Trim(_QUOTES);
+                columns.Add(match.Groups[1].Success ? value.Replace("\"\"", "\"") : value);
             }
 
             return columns;
