@@ -51,9 +51,19 @@ namespace BulkUserManagement.Example
                     {
                         if (cancelled)
                             break;
-                        object answer = call.Make();
-                        rows.Add(new CallRow { Call = call.Name, AnswerType = answer.GetType().Name, Results = (answer as Array)?.Length ?? 1 });
-                        progress.SetMessage(call.Name + " answered");
+                        object answer;
+                        try
+                        {
+                            answer = call.Make();
+                        }
+                        catch (Exception error) when (error is CommunicationException || error is TimeoutException)
+                        {
+                            // The service was not reached or answered a fault: the call's row names the error, with no results.
+                            answer = error;
+                            Environment.ExitCode = 1;
+                        }
+                        rows.Add(new CallRow { Call = call.Name, AnswerType = answer.GetType().Name, Results = (answer as Array)?.Length ?? (answer is Exception ? 0 : 1) });
+                        progress.SetMessage(call.Name + (answer is Exception ? " failed" : " answered"));
                         progress.SetProgress(100 * rows.Count / calls.Length);
                     }
 
