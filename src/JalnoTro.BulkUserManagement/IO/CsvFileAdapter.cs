@@ -185,7 +185,7 @@ namespace JalnoTro.BulkUserManagement.IO
                         string value = val == null ? "" : val.ToString();
 
                         // Multi-options are treated specially; they should be semi-colon delimited lists within the CSV.
-                        List<string> valueList = val == null ? null : val as List<string>;
+                        List<string> valueList = val as List<string>;
                         if (valueList != null)
                             value = String.Join("; ", valueList.ToArray());
 
