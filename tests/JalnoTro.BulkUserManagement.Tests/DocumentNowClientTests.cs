@@ -22,12 +22,20 @@ namespace JalnoTro.BulkUserManagement.Tests
 
         public DocumentNowClientTests()
         {
+            this.baseAddress = FreeAddress();
+            this.host = Program.Open(this.baseAddress);
+        }
+
+        /// <summary>
+        /// A localhost address on a port just freed, where nothing listens.
+        /// </summary>
+        internal static Uri FreeAddress()
+        {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            this.baseAddress = new Uri("http://localhost:" + port + "/");
-            this.host = Program.Open(this.baseAddress);
+            return new Uri("http://localhost:" + port + "/");
         }
 
         public void Dispose()

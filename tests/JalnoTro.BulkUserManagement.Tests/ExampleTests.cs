@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using BulkUserManagement.Example;
 using JalnoTro.BulkUserManagement.IO;
 using Xunit;
@@ -22,13 +20,7 @@ namespace JalnoTro.BulkUserManagement.Tests
         [Fact]
         public void WritesARowForEachCallThatTheServiceDoesNotAnswer()
         {
-            // Nothing listens on a port just freed.
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-
-            Program.Main(new[] { "http://localhost:" + port + "/", this.path });
+            Program.Main(new[] { DocumentNowClientTests.FreeAddress().ToString(), this.path });
 
             List<CallRow> rows = new CsvFileAdapter<CallRow>().Read(this.path);
             Assert.Equal(new[] { "Ping", "ListUsers", "CheckStatus" }, rows.Select(row => row.Call));
